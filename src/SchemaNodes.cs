@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Carbon.Core.Unity
 {
 	public sealed class SchemaNodeInsert : UnityEngine.MonoBehaviour
